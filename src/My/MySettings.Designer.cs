@@ -48,3 +48,17 @@ namespace BraviRel.My
         }
     }
 }
+
+namespace BraviRel.My
+{
+    internal static class MySettingsProperty
+    {
+        internal static global::BraviRel.My.MySettings Settings
+        {
+            get
+            {
+                return global::BraviRel.My.MySettings.Default;
+            }
+        }
+    }
+}
